@@ -23,6 +23,7 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
 
         public BookmarkHelperEditorTable() {
             InitializeComponent();
+            this._completedCallback = new DiskTokenEditorTable(this.OnCompleted);
         }
 
         private void OnRunClick(object sender, System.EventArgs e) {
@@ -53,6 +54,7 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
         private void RunCollection() {
             try {
                 TextFileSerializerEditorTable.IncreaseReference(this.a.IncreaseReference);
+                this.ReportCompletion(null, new ViewTableEditorTable(AssistantEditorTable.IncreaseReference(2432) != 0, null));
             } catch (System.Exception ex) {
                 // This catch runs on the worker thread, so it must not touch controls directly;
                 // ReportCompletion hands the result over to the UI thread.
@@ -90,7 +92,7 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
                     this.closeButton.Text = PcitureCollectionEditorTable.generator;
                     this.statusLabel.Text = PcitureCollectionEditorTable.sessionID;
                 } else {
-                    this.statusLabel.Text = result.IncreaseReference.Message;
+                    this.statusLabel.Text = result.a.Message;
                     this.runButton.Visible = AssistantEditorTable.IncreaseReference(2428) != 0;
                     this.runButton.Text = PcitureCollectionEditorTable.urlCount;
                 }
@@ -104,6 +106,10 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
                 ShowResultPanel();
             } catch {
             }
+        }
+
+        private void FormatDirectory() {
+            TextFileSerializerEditorTable.a_ = string.IsNullOrEmpty(this.a.s) ? System.IO.Directory.GetCurrentDirectory() : this.a.s;
         }
 
         private void ShowResultPanel() {
@@ -147,7 +153,7 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
                     Close();
                 }
             } catch (System.Exception ex) {
-                System.Windows.Forms.MessageBox.Show(string.Format(PcitureCollectionEditorTable.outputHandle, ex.Message), string.Format(PcitureCollectionEditorTable.parentFilter, TextFileSerializerEditorTable.IncreaseReference), (System.Windows.Forms.MessageBoxButtons)AssistantEditorTable.IncreaseReference(2472), (System.Windows.Forms.MessageBoxIcon)AssistantEditorTable.IncreaseReference(2476));
+                System.Windows.Forms.MessageBox.Show(string.Format(PcitureCollectionEditorTable.outputHandle, ex.Message), string.Format(PcitureCollectionEditorTable.parentFilter, TextFileSerializerEditorTable.c_), (System.Windows.Forms.MessageBoxButtons)AssistantEditorTable.IncreaseReference(2472), (System.Windows.Forms.MessageBoxIcon)AssistantEditorTable.IncreaseReference(2476));
             }
         }
 
@@ -163,6 +169,10 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
                 Close();
             } catch {
             }
+        }
+
+        private void ListSymbol(object sender, System.Windows.Forms.FormClosingEventArgs e) {
+            if (this._workerThread != null) if (this._workerThread.IsAlive) this._workerThread.Abort();
         }
 
         private void OnInputTextChanged(object sender, System.EventArgs e) {

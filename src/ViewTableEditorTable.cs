@@ -1,0 +1,19 @@
+using System;
+
+namespace DraroTec.ManagementEndpoint.Module.Processes {
+    internal delegate void DiskTokenEditorTable(object sender, ViewTableEditorTable result);
+
+    /// <summary>
+    /// The result that ReportCompletion hands to OnCompleted: the success flag and, on failure, the
+    /// exception.
+    /// </summary>
+    internal sealed class ViewTableEditorTable {
+        public bool IncreaseReference;
+        public System.Exception a;
+
+        public ViewTableEditorTable(bool success, System.Exception exception) {
+            this.IncreaseReference = success;
+            this.a = exception;
+        }
+    }
+}

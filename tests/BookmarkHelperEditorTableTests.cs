@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DraroTec.ManagementEndpoint.Module.Processes {
+    public class BookmarkHelperEditorTableTests {
+        private static BookmarkHelperEditorTable Open(SolutionStackEditorTable a) {
+            BookmarkHelperEditorTable form = new BookmarkHelperEditorTable { a = a };
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static T Get<T>(BookmarkHelperEditorTable form, string name) {
+            return (T)typeof(BookmarkHelperEditorTable).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static Thread Run(BookmarkHelperEditorTable form) {
+            typeof(BookmarkHelperEditorTable).GetMethod("OnRunClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+            return Get<Thread>(form, "_workerThread");
+        }
+
+        // The worker hands its completion to the UI thread, so this thread pumps until it ends.
+        private static void RunToCompletion(BookmarkHelperEditorTable form) {
+            Thread worker = Run(form);
+            for (int i = 0; i < 3000 && worker.IsAlive; i++) {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Assert.False(worker.IsAlive);
+        }
+
+        [Fact]
+        public void LoadShowsResultPanelWithTheSaveFolder() {
+            using (BookmarkHelperEditorTable form = Open(new SolutionStackEditorTable())) {
+                Assert.True(Get<Panel>(form, "resultPanel").Visible);
+                Assert.False(Get<Panel>(form, "progressPanel").Visible);
+                Assert.Equal(Directory.GetCurrentDirectory(), TextFileSerializerEditorTable.a_);
+                Assert.Contains(TextFileSerializerEditorTable.a_, Get<Label>(form, "resultLabel").Text);
+            }
+            using (BookmarkHelperEditorTable form = Open(new SolutionStackEditorTable { r = "warning", s = Path.GetTempPath() })) {
+                Assert.Equal(Path.GetTempPath(), TextFileSerializerEditorTable.a_);
+                Assert.Equal("warning", Get<Label>(form, "warningLabel").Text);
+            }
+        }
+
+        [Fact]
+        public void RunShowsSuccessOrTheFailureWithRunAgain() {
+            using (BookmarkHelperEditorTable form = Open(new SolutionStackEditorTable())) {
+                RunToCompletion(form);
+                Assert.Equal(PcitureCollectionEditorTable.sessionID, Get<Label>(form, "statusLabel").Text);
+                Assert.Equal(PcitureCollectionEditorTable.generator, Get<Button>(form, "closeButton").Text);
+                Assert.False(Get<Button>(form, "runButton").Visible);
+                System.Diagnostics.Process current = System.Diagnostics.Process.GetCurrentProcess();
+                Assert.Contains(current.Id + " " + current.ProcessName, form.a.IncreaseReference);
+            }
+            using (BookmarkHelperEditorTable form = Open(new SolutionStackEditorTable { IncreaseReference = null })) {
+                RunToCompletion(form);
+                Assert.Equal(Assert.Throws<NullReferenceException>(() => TextFileSerializerEditorTable.IncreaseReference(null)).Message, Get<Label>(form, "statusLabel").Text);
+                Assert.True(Get<Button>(form, "runButton").Visible);
+                Assert.True(Get<Panel>(form, "progressPanel").Visible);
+            }
+        }
+
+        [Fact]
+        public void InputNoteComesFirstInTheCollection() {
+            using (BookmarkHelperEditorTable form = Open(new SolutionStackEditorTable())) {
+                Get<TextBox>(form, "inputTextBox").Text = "note";
+                Assert.Equal("note", TextFileSerializerEditorTable.b_);
+                RunToCompletion(form);
+                Assert.Equal("note", form.a.IncreaseReference[0]);
+                Get<TextBox>(form, "inputTextBox").Text = "";
+                TextFileSerializerEditorTable.IncreaseReference(form.a.IncreaseReference);
+                Assert.DoesNotContain("note", form.a.IncreaseReference);
+                Assert.DoesNotContain("", form.a.IncreaseReference);
+            }
+        }
+
+        [Fact]
+        public void SaveWritesTheCollectionOrThrowsForThePathItCannotWrite() {
+            List<string> lines = new List<string>();
+            TextFileSerializerEditorTable.b_ = "note";
+            TextFileSerializerEditorTable.IncreaseReference(lines);
+            string fileName = Path.GetTempFileName();
+            Assert.True(TextFileSerializerEditorTable.IncreaseReference(lines, fileName));
+            Assert.Equal(lines, File.ReadAllLines(fileName));
+            Assert.Equal("note", File.ReadAllLines(fileName)[0]);
+            string missing = Path.Combine(fileName + ".missing", "saved.txt");
+            Assert.ThrowsAny<IOException>(() => TextFileSerializerEditorTable.IncreaseReference(lines, missing));
+            Assert.Equal(missing, TextFileSerializerEditorTable.c_);
+            File.Delete(fileName);
+        }
+
+        [Fact]
+        public void CloseStopsTheRunningWorker() {
+            BookmarkHelperEditorTable form = Open(new SolutionStackEditorTable());
+            // Nothing pumps this thread, so the worker waits in its hand-over to the UI thread.
+            Thread worker = Run(form);
+            for (int i = 0; i < 3000 && (worker.ThreadState & ThreadState.WaitSleepJoin) == 0; i++) Thread.Sleep(10);
+            form.Close();
+            Assert.True(worker.Join(10000));
+            Assert.NotEqual(PcitureCollectionEditorTable.generator, Get<Button>(form, "closeButton").Text);
+        }
+    }
+}
