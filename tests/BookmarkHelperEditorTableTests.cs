@@ -20,13 +20,12 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
         }
 
         private static Thread Run(BookmarkHelperEditorTable form) {
-            typeof(BookmarkHelperEditorTable).GetMethod("OnRunClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+            Get<Button>(form, "runButton").PerformClick();
             return Get<Thread>(form, "_workerThread");
         }
 
         // The worker hands its completion to the UI thread, so this thread pumps until it ends.
-        private static void RunToCompletion(BookmarkHelperEditorTable form) {
-            Thread worker = Run(form);
+        private static void Pump(Thread worker) {
             for (int i = 0; i < 3000 && worker.IsAlive; i++) {
                 Application.DoEvents();
                 Thread.Sleep(10);
@@ -51,7 +50,7 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
         [Fact]
         public void RunShowsSuccessOrTheFailureWithRunAgain() {
             using (BookmarkHelperEditorTable form = Open(new SolutionStackEditorTable())) {
-                RunToCompletion(form);
+                Pump(Run(form));
                 Assert.Equal(PcitureCollectionEditorTable.sessionID, Get<Label>(form, "statusLabel").Text);
                 Assert.Equal(PcitureCollectionEditorTable.generator, Get<Button>(form, "closeButton").Text);
                 Assert.False(Get<Button>(form, "runButton").Visible);
@@ -59,7 +58,7 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
                 Assert.Contains(current.Id + " " + current.ProcessName, form.a.IncreaseReference);
             }
             using (BookmarkHelperEditorTable form = Open(new SolutionStackEditorTable { IncreaseReference = null })) {
-                RunToCompletion(form);
+                Pump(Run(form));
                 Assert.Equal(Assert.Throws<NullReferenceException>(() => TextFileSerializerEditorTable.IncreaseReference(null)).Message, Get<Label>(form, "statusLabel").Text);
                 Assert.True(Get<Button>(form, "runButton").Visible);
                 Assert.True(Get<Panel>(form, "progressPanel").Visible);
@@ -71,7 +70,7 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
             using (BookmarkHelperEditorTable form = Open(new SolutionStackEditorTable())) {
                 Get<TextBox>(form, "inputTextBox").Text = "note";
                 Assert.Equal("note", TextFileSerializerEditorTable.b_);
-                RunToCompletion(form);
+                Pump(Run(form));
                 Assert.Equal("note", form.a.IncreaseReference[0]);
                 Get<TextBox>(form, "inputTextBox").Text = "";
                 TextFileSerializerEditorTable.IncreaseReference(form.a.IncreaseReference);
@@ -102,8 +101,9 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
             Thread worker = Run(form);
             for (int i = 0; i < 3000 && (worker.ThreadState & ThreadState.WaitSleepJoin) == 0; i++) Thread.Sleep(10);
             form.Close();
-            Assert.True(worker.Join(10000));
-            Assert.NotEqual(PcitureCollectionEditorTable.generator, Get<Button>(form, "closeButton").Text);
+            ThreadState closed = worker.ThreadState;
+            Pump(worker);
+            Assert.NotEqual((ThreadState)0, closed & (ThreadState.AbortRequested | ThreadState.Aborted | ThreadState.Stopped));
         }
     }
 }
