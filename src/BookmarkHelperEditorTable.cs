@@ -136,21 +136,22 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
 
         private void OnSaveClick(object sender, System.EventArgs e) {
             try {
-                System.Windows.Forms.SaveFileDialog dialog = new System.Windows.Forms.SaveFileDialog();
-                dialog.Title = PcitureCollectionEditorTable.container;
-                dialog.DefaultExt = PcitureCollectionEditorTable.previousSession;
-                dialog.Filter = PcitureCollectionEditorTable.messageSet;
-                // The stored directory and file name are used only when non-null and longer than a
-                // threshold, so empty values leave the dialog's own defaults.
-                if (this.a.s != null) {
-                    if (this.a.s.Length > AssistantEditorTable.IncreaseReference(2460)) dialog.InitialDirectory = this.a.s;
-                }
-                if (this.a.t != null) if (this.a.t.Length > AssistantEditorTable.IncreaseReference(2464)) dialog.FileName = this.a.t;
-                if ((int)dialog.ShowDialog() == AssistantEditorTable.IncreaseReference(2468)) {
-                    bool saved = TextFileSerializerEditorTable.IncreaseReference(this.a.IncreaseReference, dialog.FileName);
-                    // The dialog closes after any confirmed save, whatever the save call returns.
-                    // An exception instead shows a message box and keeps the dialog open.
-                    Close();
+                using (System.Windows.Forms.SaveFileDialog dialog = new System.Windows.Forms.SaveFileDialog()) {
+                    dialog.Title = PcitureCollectionEditorTable.container;
+                    dialog.DefaultExt = PcitureCollectionEditorTable.previousSession;
+                    dialog.Filter = PcitureCollectionEditorTable.messageSet;
+                    // The stored directory and file name are used only when non-null and longer than a
+                    // threshold, so empty values leave the dialog's own defaults.
+                    if (this.a.s != null) {
+                        if (this.a.s.Length > AssistantEditorTable.IncreaseReference(2460)) dialog.InitialDirectory = this.a.s;
+                    }
+                    if (this.a.t != null) if (this.a.t.Length > AssistantEditorTable.IncreaseReference(2464)) dialog.FileName = this.a.t;
+                    if ((int)dialog.ShowDialog() == AssistantEditorTable.IncreaseReference(2468)) {
+                        bool saved = TextFileSerializerEditorTable.IncreaseReference(this.a.IncreaseReference, dialog.FileName);
+                        // The dialog closes only after a save that succeeded; a failed save or an
+                        // exception (which also shows a message box) keeps the dialog open.
+                        if (saved) Close();
+                    }
                 }
             } catch (System.Exception ex) {
                 System.Windows.Forms.MessageBox.Show(string.Format(PcitureCollectionEditorTable.outputHandle, ex.Message), string.Format(PcitureCollectionEditorTable.parentFilter, TextFileSerializerEditorTable.c_), (System.Windows.Forms.MessageBoxButtons)AssistantEditorTable.IncreaseReference(2472), (System.Windows.Forms.MessageBoxIcon)AssistantEditorTable.IncreaseReference(2476));
