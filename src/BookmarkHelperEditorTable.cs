@@ -88,11 +88,11 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
         /// </summary>
         private void OnCompleted(object sender, ViewTableEditorTable result) {
             try {
-                if (result.IncreaseReference) {
+                if (result.success) {
                     this.closeButton.Text = PcitureCollectionEditorTable.generator;
                     this.statusLabel.Text = PcitureCollectionEditorTable.sessionID;
                 } else {
-                    this.statusLabel.Text = result.a.Message;
+                    this.statusLabel.Text = result.exception.Message;
                     this.runButton.Visible = AssistantEditorTable.IncreaseReference(2428) != 0;
                     this.runButton.Text = PcitureCollectionEditorTable.urlCount;
                 }

@@ -8,12 +8,12 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
     /// exception.
     /// </summary>
     internal sealed class ViewTableEditorTable {
-        public bool IncreaseReference;
-        public System.Exception a;
+        public bool success;
+        public System.Exception exception;
 
         public ViewTableEditorTable(bool success, System.Exception exception) {
-            this.IncreaseReference = success;
-            this.a = exception;
+            this.success = success;
+            this.exception = exception;
         }
     }
 }
