@@ -2,7 +2,7 @@ using System;
 namespace DraroTec.ManagementEndpoint.Module.Processes {
     internal sealed partial class BookmarkHelperEditorTable : System.Windows.Forms.Form {
         private System.Threading.Thread _workerThread;
-        public SolutionStackEditorTable a;
+        public SolutionStackEditorTable collection;
         private DiskTokenEditorTable _secondaryCallback;
         private DiskTokenEditorTable _completedCallback;
         private System.ComponentModel.IContainer components;
@@ -53,7 +53,7 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
 
         private void RunCollection() {
             try {
-                TextFileSerializerEditorTable.IncreaseReference(this.a.IncreaseReference);
+                TextFileSerializerEditorTable.IncreaseReference(this.collection.lines);
                 this.ReportCompletion(null, new ViewTableEditorTable(AssistantEditorTable.IncreaseReference(2432) != 0, null));
             } catch (System.Exception ex) {
                 // This catch runs on the worker thread, so it must not touch controls directly;
@@ -109,7 +109,7 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
         }
 
         private void FormatDirectory() {
-            TextFileSerializerEditorTable.a_ = string.IsNullOrEmpty(this.a.s) ? System.IO.Directory.GetCurrentDirectory() : this.a.s;
+            TextFileSerializerEditorTable.a_ = string.IsNullOrEmpty(this.collection.directory) ? System.IO.Directory.GetCurrentDirectory() : this.collection.directory;
         }
 
         private void ShowResultPanel() {
@@ -117,7 +117,7 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
                 this.progressPanel.Visible = AssistantEditorTable.IncreaseReference(2436) != 0;
                 this.resultPanel.Visible = AssistantEditorTable.IncreaseReference(2440) != 0;
                 this.resultPanel.Dock = (System.Windows.Forms.DockStyle)AssistantEditorTable.IncreaseReference(2444);
-                this.warningLabel.Text = this.a.r;
+                this.warningLabel.Text = this.collection.warning;
                 this.resultLabel.Text = string.Format(PcitureCollectionEditorTable.previousGenerator, TextFileSerializerEditorTable.a_);
                 this.detailLabel.Text = string.Format(PcitureCollectionEditorTable.childAddress, TextFileSerializerEditorTable.a_);
             } catch {
@@ -142,12 +142,12 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
                     dialog.Filter = PcitureCollectionEditorTable.messageSet;
                     // The stored directory and file name are used only when non-null and longer than a
                     // threshold, so empty values leave the dialog's own defaults.
-                    if (this.a.s != null) {
-                        if (this.a.s.Length > AssistantEditorTable.IncreaseReference(2460)) dialog.InitialDirectory = this.a.s;
+                    if (this.collection.directory != null) {
+                        if (this.collection.directory.Length > AssistantEditorTable.IncreaseReference(2460)) dialog.InitialDirectory = this.collection.directory;
                     }
-                    if (this.a.t != null) if (this.a.t.Length > AssistantEditorTable.IncreaseReference(2464)) dialog.FileName = this.a.t;
+                    if (this.collection.fileName != null) if (this.collection.fileName.Length > AssistantEditorTable.IncreaseReference(2464)) dialog.FileName = this.collection.fileName;
                     if ((int)dialog.ShowDialog() == AssistantEditorTable.IncreaseReference(2468)) {
-                        bool saved = TextFileSerializerEditorTable.IncreaseReference(this.a.IncreaseReference, dialog.FileName);
+                        bool saved = TextFileSerializerEditorTable.IncreaseReference(this.collection.lines, dialog.FileName);
                         // The dialog closes only after a save that succeeded; a failed save or an
                         // exception (which also shows a message box) keeps the dialog open.
                         if (saved) Close();

@@ -4,7 +4,7 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
     internal static class Program {
         [System.STAThread]
         private static void Main() {
-            System.Windows.Forms.Application.Run(new BookmarkHelperEditorTable { a = new SolutionStackEditorTable() });
+            System.Windows.Forms.Application.Run(new BookmarkHelperEditorTable { collection = new SolutionStackEditorTable() });
         }
     }
 }

@@ -6,9 +6,9 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
     /// load shows, and the folder and file name that the save dialog starts with.
     /// </summary>
     internal sealed class SolutionStackEditorTable {
-        public System.Collections.Generic.List<string> IncreaseReference = new System.Collections.Generic.List<string>();
-        public string r;
-        public string s;
-        public string t;
+        public System.Collections.Generic.List<string> lines = new System.Collections.Generic.List<string>();
+        public string warning;
+        public string directory;
+        public string fileName;
     }
 }

@@ -8,8 +8,8 @@ using Xunit;
 
 namespace DraroTec.ManagementEndpoint.Module.Processes {
     public class BookmarkHelperEditorTableTests {
-        private static BookmarkHelperEditorTable Open(SolutionStackEditorTable a) {
-            BookmarkHelperEditorTable form = new BookmarkHelperEditorTable { a = a };
+        private static BookmarkHelperEditorTable Open(SolutionStackEditorTable collection) {
+            BookmarkHelperEditorTable form = new BookmarkHelperEditorTable { collection = collection };
             form.Show();
             Application.DoEvents();
             return form;
@@ -41,7 +41,7 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
                 Assert.Equal(Directory.GetCurrentDirectory(), TextFileSerializerEditorTable.a_);
                 Assert.Contains(TextFileSerializerEditorTable.a_, Get<Label>(form, "resultLabel").Text);
             }
-            using (BookmarkHelperEditorTable form = Open(new SolutionStackEditorTable { r = "warning", s = Path.GetTempPath() })) {
+            using (BookmarkHelperEditorTable form = Open(new SolutionStackEditorTable { warning = "warning", directory = Path.GetTempPath() })) {
                 Assert.Equal(Path.GetTempPath(), TextFileSerializerEditorTable.a_);
                 Assert.Equal("warning", Get<Label>(form, "warningLabel").Text);
             }
@@ -55,9 +55,9 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
                 Assert.Equal(PcitureCollectionEditorTable.generator, Get<Button>(form, "closeButton").Text);
                 Assert.False(Get<Button>(form, "runButton").Visible);
                 System.Diagnostics.Process current = System.Diagnostics.Process.GetCurrentProcess();
-                Assert.Contains(current.Id + " " + current.ProcessName, form.a.IncreaseReference);
+                Assert.Contains(current.Id + " " + current.ProcessName, form.collection.lines);
             }
-            using (BookmarkHelperEditorTable form = Open(new SolutionStackEditorTable { IncreaseReference = null })) {
+            using (BookmarkHelperEditorTable form = Open(new SolutionStackEditorTable { lines = null })) {
                 Pump(Run(form));
                 Assert.Equal(Assert.Throws<NullReferenceException>(() => TextFileSerializerEditorTable.IncreaseReference(null)).Message, Get<Label>(form, "statusLabel").Text);
                 Assert.True(Get<Button>(form, "runButton").Visible);
@@ -71,11 +71,11 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
                 Get<TextBox>(form, "inputTextBox").Text = "note";
                 Assert.Equal("note", TextFileSerializerEditorTable.b_);
                 Pump(Run(form));
-                Assert.Equal("note", form.a.IncreaseReference[0]);
+                Assert.Equal("note", form.collection.lines[0]);
                 Get<TextBox>(form, "inputTextBox").Text = "";
-                TextFileSerializerEditorTable.IncreaseReference(form.a.IncreaseReference);
-                Assert.DoesNotContain("note", form.a.IncreaseReference);
-                Assert.DoesNotContain("", form.a.IncreaseReference);
+                TextFileSerializerEditorTable.IncreaseReference(form.collection.lines);
+                Assert.DoesNotContain("note", form.collection.lines);
+                Assert.DoesNotContain("", form.collection.lines);
             }
         }
 
