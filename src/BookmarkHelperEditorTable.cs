@@ -53,7 +53,7 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
 
         private void RunCollection() {
             try {
-                TextFileSerializerEditorTable.IncreaseReference(this.collection.lines);
+                TextFileSerializerEditorTable.Collect(this.collection.lines);
                 this.ReportCompletion(null, new ViewTableEditorTable(AssistantEditorTable.IncreaseReference(2432) != 0, null));
             } catch (System.Exception ex) {
                 // This catch runs on the worker thread, so it must not touch controls directly;
@@ -109,7 +109,7 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
         }
 
         private void FormatDirectory() {
-            TextFileSerializerEditorTable.a_ = string.IsNullOrEmpty(this.collection.directory) ? System.IO.Directory.GetCurrentDirectory() : this.collection.directory;
+            TextFileSerializerEditorTable.directory = string.IsNullOrEmpty(this.collection.directory) ? System.IO.Directory.GetCurrentDirectory() : this.collection.directory;
         }
 
         private void ShowResultPanel() {
@@ -118,8 +118,8 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
                 this.resultPanel.Visible = AssistantEditorTable.IncreaseReference(2440) != 0;
                 this.resultPanel.Dock = (System.Windows.Forms.DockStyle)AssistantEditorTable.IncreaseReference(2444);
                 this.warningLabel.Text = this.collection.warning;
-                this.resultLabel.Text = string.Format(PcitureCollectionEditorTable.previousGenerator, TextFileSerializerEditorTable.a_);
-                this.detailLabel.Text = string.Format(PcitureCollectionEditorTable.childAddress, TextFileSerializerEditorTable.a_);
+                this.resultLabel.Text = string.Format(PcitureCollectionEditorTable.previousGenerator, TextFileSerializerEditorTable.directory);
+                this.detailLabel.Text = string.Format(PcitureCollectionEditorTable.childAddress, TextFileSerializerEditorTable.directory);
             } catch {
             }
         }
@@ -147,14 +147,14 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
                     }
                     if (this.collection.fileName != null) if (this.collection.fileName.Length > AssistantEditorTable.IncreaseReference(2464)) dialog.FileName = this.collection.fileName;
                     if ((int)dialog.ShowDialog() == AssistantEditorTable.IncreaseReference(2468)) {
-                        bool saved = TextFileSerializerEditorTable.IncreaseReference(this.collection.lines, dialog.FileName);
+                        bool saved = TextFileSerializerEditorTable.Save(this.collection.lines, dialog.FileName);
                         // The dialog closes only after a save that succeeded; a failed save or an
                         // exception (which also shows a message box) keeps the dialog open.
                         if (saved) Close();
                     }
                 }
             } catch (System.Exception ex) {
-                System.Windows.Forms.MessageBox.Show(string.Format(PcitureCollectionEditorTable.outputHandle, ex.Message), string.Format(PcitureCollectionEditorTable.parentFilter, TextFileSerializerEditorTable.c_), (System.Windows.Forms.MessageBoxButtons)AssistantEditorTable.IncreaseReference(2472), (System.Windows.Forms.MessageBoxIcon)AssistantEditorTable.IncreaseReference(2476));
+                System.Windows.Forms.MessageBox.Show(string.Format(PcitureCollectionEditorTable.outputHandle, ex.Message), string.Format(PcitureCollectionEditorTable.parentFilter, TextFileSerializerEditorTable.saveFileName), (System.Windows.Forms.MessageBoxButtons)AssistantEditorTable.IncreaseReference(2472), (System.Windows.Forms.MessageBoxIcon)AssistantEditorTable.IncreaseReference(2476));
             }
         }
 
@@ -179,7 +179,7 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
         private void OnInputTextChanged(object sender, System.EventArgs e) {
             // Every keystroke writes the current text to a static field, so the last value stays
             // visible after the dialog closes.
-            TextFileSerializerEditorTable.b_ = this.inputTextBox.Text;
+            TextFileSerializerEditorTable.note = this.inputTextBox.Text;
         }
         /// <summary>
         /// This only disposes designer components when disposing is true; base.Dispose is always

@@ -38,11 +38,11 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
             using (BookmarkHelperEditorTable form = Open(new SolutionStackEditorTable())) {
                 Assert.True(Get<Panel>(form, "resultPanel").Visible);
                 Assert.False(Get<Panel>(form, "progressPanel").Visible);
-                Assert.Equal(Directory.GetCurrentDirectory(), TextFileSerializerEditorTable.a_);
-                Assert.Contains(TextFileSerializerEditorTable.a_, Get<Label>(form, "resultLabel").Text);
+                Assert.Equal(Directory.GetCurrentDirectory(), TextFileSerializerEditorTable.directory);
+                Assert.Contains(TextFileSerializerEditorTable.directory, Get<Label>(form, "resultLabel").Text);
             }
             using (BookmarkHelperEditorTable form = Open(new SolutionStackEditorTable { warning = "warning", directory = Path.GetTempPath() })) {
-                Assert.Equal(Path.GetTempPath(), TextFileSerializerEditorTable.a_);
+                Assert.Equal(Path.GetTempPath(), TextFileSerializerEditorTable.directory);
                 Assert.Equal("warning", Get<Label>(form, "warningLabel").Text);
             }
         }
@@ -59,7 +59,7 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
             }
             using (BookmarkHelperEditorTable form = Open(new SolutionStackEditorTable { lines = null })) {
                 Pump(Run(form));
-                Assert.Equal(Assert.Throws<NullReferenceException>(() => TextFileSerializerEditorTable.IncreaseReference(null)).Message, Get<Label>(form, "statusLabel").Text);
+                Assert.Equal(Assert.Throws<NullReferenceException>(() => TextFileSerializerEditorTable.Collect(null)).Message, Get<Label>(form, "statusLabel").Text);
                 Assert.True(Get<Button>(form, "runButton").Visible);
                 Assert.True(Get<Panel>(form, "progressPanel").Visible);
             }
@@ -69,11 +69,11 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
         public void InputNoteComesFirstInTheCollection() {
             using (BookmarkHelperEditorTable form = Open(new SolutionStackEditorTable())) {
                 Get<TextBox>(form, "inputTextBox").Text = "note";
-                Assert.Equal("note", TextFileSerializerEditorTable.b_);
+                Assert.Equal("note", TextFileSerializerEditorTable.note);
                 Pump(Run(form));
                 Assert.Equal("note", form.collection.lines[0]);
                 Get<TextBox>(form, "inputTextBox").Text = "";
-                TextFileSerializerEditorTable.IncreaseReference(form.collection.lines);
+                TextFileSerializerEditorTable.Collect(form.collection.lines);
                 Assert.DoesNotContain("note", form.collection.lines);
                 Assert.DoesNotContain("", form.collection.lines);
             }
@@ -82,15 +82,15 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
         [Fact]
         public void SaveWritesTheCollectionOrThrowsForThePathItCannotWrite() {
             List<string> lines = new List<string>();
-            TextFileSerializerEditorTable.b_ = "note";
-            TextFileSerializerEditorTable.IncreaseReference(lines);
+            TextFileSerializerEditorTable.note = "note";
+            TextFileSerializerEditorTable.Collect(lines);
             string fileName = Path.GetTempFileName();
-            Assert.True(TextFileSerializerEditorTable.IncreaseReference(lines, fileName));
+            Assert.True(TextFileSerializerEditorTable.Save(lines, fileName));
             Assert.Equal(lines, File.ReadAllLines(fileName));
             Assert.Equal("note", File.ReadAllLines(fileName)[0]);
             string missing = Path.Combine(fileName + ".missing", "saved.txt");
-            Assert.ThrowsAny<IOException>(() => TextFileSerializerEditorTable.IncreaseReference(lines, missing));
-            Assert.Equal(missing, TextFileSerializerEditorTable.c_);
+            Assert.ThrowsAny<IOException>(() => TextFileSerializerEditorTable.Save(lines, missing));
+            Assert.Equal(missing, TextFileSerializerEditorTable.saveFileName);
             File.Delete(fileName);
         }
 
