@@ -172,7 +172,7 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
             }
         }
 
-        private void ListSymbol(object sender, System.Windows.Forms.FormClosingEventArgs e) {
+        private void OnFormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
             if (this._workerThread != null) if (this._workerThread.IsAlive) this._workerThread.Abort();
         }
 
@@ -345,7 +345,7 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
             StartPosition = (System.Windows.Forms.FormStartPosition)AssistantEditorTable.IncreaseReference(3168);
             this.Text = ToolbarQueueEditorTable.IncreaseReference(4838);
             Load += new System.EventHandler(this.OnFormLoad);
-            FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ListSymbol);
+            FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.OnFormClosing);
             this.buttonPanel.ResumeLayout(AssistantEditorTable.IncreaseReference(3172) != 0);
             this.buttonPanel.PerformLayout();
             this.headerPanel.ResumeLayout(AssistantEditorTable.IncreaseReference(3176) != 0);
