@@ -30,12 +30,9 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
             try {
                 this.saveButton.Visible = AssistantEditorTable.IncreaseReference(2400) != 0;
                 this.runButton.Visible = AssistantEditorTable.IncreaseReference(2404) != 0;
-                System.Windows.Forms.Label label = this.inputLabel;
-                System.Windows.Forms.TextBox textBox = this.inputTextBox;
-                int inputVisibleValue = AssistantEditorTable.IncreaseReference(2408);
-                bool inputVisible = inputVisibleValue != 0;
-                textBox.Visible = inputVisibleValue != 0;
-                label.Visible = inputVisible;
+                bool inputVisible = AssistantEditorTable.IncreaseReference(2408) != 0;
+                this.inputTextBox.Visible = inputVisible;
+                this.inputLabel.Visible = inputVisible;
                 this.closeButton.Text = PcitureCollectionEditorTable.nameID;
                 // The progress panel is shown before the worker starts, so a fast completion
                 // cannot be overwritten by the "in progress" view.
@@ -71,13 +68,12 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
                 // The argument array is built at run time and the result is stored at a computed
                 // index, so it must match the signature of the delegate held in
                 // _completedCallback.
-                DiskTokenEditorTable callback = this._completedCallback;
-                object[] args = VectorLoaderEditorTable.IncreaseReference(AssistantEditorTable.IncreaseReference(2420));
+                object[] args = new object[AssistantEditorTable.IncreaseReference(2420)];
                 args[AssistantEditorTable.IncreaseReference(2424)] = result;
                 // Invoke blocks this thread until the handler has run on the UI thread. If the
                 // form has already been closed or disposed, Invoke throws, and the empty catch
                 // drops the report.
-                this.Invoke(callback, args);
+                this.Invoke(this._completedCallback, args);
             } catch {
             }
         }
@@ -147,10 +143,9 @@ namespace DraroTec.ManagementEndpoint.Module.Processes {
                     }
                     if (this.collection.fileName != null) if (this.collection.fileName.Length > AssistantEditorTable.IncreaseReference(2464)) dialog.FileName = this.collection.fileName;
                     if ((int)dialog.ShowDialog() == AssistantEditorTable.IncreaseReference(2468)) {
-                        bool saved = TextFileSerializerEditorTable.Save(this.collection.lines, dialog.FileName);
                         // The dialog closes only after a save that succeeded; a failed save or an
                         // exception (which also shows a message box) keeps the dialog open.
-                        if (saved) Close();
+                        if (TextFileSerializerEditorTable.Save(this.collection.lines, dialog.FileName)) Close();
                     }
                 }
             } catch (System.Exception ex) {
